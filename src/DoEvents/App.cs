@@ -6,8 +6,7 @@ namespace DoEvents
 	{
 		private delegate void ExitFrameHandler(DispatcherFrame frame);
 
-		public static void
- DoEvents(this Application application)
+		public static void DoEvents(this Application application)
 		{
 			DispatcherFrame enclosingFrame = new DispatcherFrame();
 			Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, new ApplicationExtensions.ExitFrameHandler(delegate(DispatcherFrame frm)
