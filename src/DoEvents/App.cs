@@ -9,7 +9,7 @@ namespace DoEvents
 		public static void DoEvents(this Application application)
 		{
 			DispatcherFrame enclosingFrame = new DispatcherFrame();
-			Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, new ApplicationExtensions.ExitFrameHandler(delegate(DispatcherFrame frm)
+			Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, new ExitFrameHandler(delegate(DispatcherFrame frm)
 			{
 				frm.Continue = false;
 			}), enclosingFrame);
